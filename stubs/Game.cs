@@ -11,7 +11,6 @@ public class Player{
 
     public ObjectGrabability Grabability(PhysicalObject obj)
     {
-        // The game's own rule: a weapon takes both hands, anything else one.
         On.Player.orig_Grabability orig = (self, o) => o is Weapon ? ObjectGrabability.TwoHands : ObjectGrabability.OneHand;
         return On.Player.Grabability != null ? On.Player.Grabability(orig, this, obj) : orig(this, obj);
     }
